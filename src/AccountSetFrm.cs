@@ -5,6 +5,7 @@
  * ShowHelp with a fixed topic number.
  */
 using System;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
@@ -118,6 +119,16 @@ namespace AutoSendEmail
         {
             // All help buttons routed here open the same topic, 3.
             ShowHelp(3);
+        }
+        //方法 显示帮助文件中的一个主题，文件每行为 "编号=内容"
+        void ShowHelp(int topic)
+        {
+            string prefix = topic + "=";
+            foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help.txt")))
+            {
+                if (line.StartsWith(prefix))
+                    MessageBox.Show(line.Substring(prefix.Length), "帮助");
+            }
         }
       
     }

@@ -4,6 +4,8 @@
  * held back while the code changes things itself. Events from document elements send control to
  * RefreshToolbar, and the nested FontSize and FontSizeComboBox types fill the size picker.
  */
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Runtime.InteropServices;
@@ -46,6 +48,11 @@ namespace AutoSendEmail
         private System.Windows.Forms.ToolStripButton toolStripButton13;
         private System.Windows.Forms.ToolStripButton toolStripButton14;
         private System.Windows.Forms.ToolStripButton toolStripButton15;
+        //构造函数
+        public HtmlEditor()
+        {
+            InitializeComponent();
+        }
         //属性
         public override string Text
         {
@@ -84,6 +91,28 @@ namespace AutoSendEmail
         {
             updatingCount--;
         }
+        //方法 按光标处的文档状态刷新格式按钮和字体、字号
+        void RefreshToolbar()
+        {
+            if (webBrowser.Document == null)
+                return;
+            BeginUpdating();
+            foreach (ToolStripItem item in toolStrip.Items)
+            {
+                if (item is ToolStripButton)
+                    ((ToolStripButton)item).Checked = (bool)QueryCommand("queryCommandState", (string)item.Tag);
+            }
+            toolStripComboBox1.Text = Convert.ToString(QueryCommand("queryCommandValue", "FontName"));
+            object size = QueryCommand("queryCommandValue", "FontSize");
+            fontSizeComboBox.SelectedItem = FontSize.All.Find(f => size is int && f.Value == (int)size);
+            EndUpdating();
+        }
+        //方法 调用文档的 queryCommandState 或 queryCommandValue
+        object QueryCommand(string method, string command)
+        {
+            object dom = webBrowser.Document.DomDocument;
+            return dom.GetType().InvokeMember(method, BindingFlags.InvokeMethod, null, dom, new object[] { command });
+        }
 
         //class ...................................
         class FontSize
@@ -98,7 +127,27 @@ namespace AutoSendEmail
             /// </summary>
             int value;
             int display;
-            public static List<FontSize> All { get; }
+            // HTML 的字号 1 到 7，显示为对应的磅值
+            public static List<FontSize> All
+            {
+                get
+                {
+                    if (allFontSize == null)
+                    {
+                        allFontSize = new List<FontSize>();
+                        int[] points = { 8, 10, 12, 14, 18, 24, 36 };
+                        for (int i = 0; i < points.Length; i++)
+                            allFontSize.Add(new FontSize(i + 1, points[i]));
+                    }
+                    return allFontSize;
+                }
+            }
+            //构造函数
+            FontSize(int value, int display)
+            {
+                this.value = value;
+                this.display = display;
+            }
             //属性
             public int Value
             {
@@ -129,11 +178,40 @@ namespace AutoSendEmail
         {
             public FontSizeComboBox()
             {
+                Items.AddRange(FontSize.All.ToArray());
             }
         }
         // 事件
         void webBrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
+            HtmlElement body = webBrowser.Document.Body;
+            body.SetAttribute("contentEditable", "true");
+            body.MouseUp += new HtmlElementEventHandler(DocumentElementEvent1);
+            body.KeyUp += new HtmlElementEventHandler(DocumentElementEvent2);
+        }
+        // 事件 格式按钮
+        void toolStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            if (e.ClickedItem is ToolStripButton && webBrowser.Document != null)
+                webBrowser.Document.ExecCommand((string)e.ClickedItem.Tag, false, null);
+            RefreshToolbar();
+        }
+        // 事件 字体
+        void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (Updating || webBrowser.Document == null)
+                return;
+            webBrowser.Document.ExecCommand("FontName", false, toolStripComboBox1.Text);
+            RefreshToolbar();
+        }
+        // 事件 字号
+        void fontSizeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            FontSize size = fontSizeComboBox.SelectedItem as FontSize;
+            if (Updating || size == null || webBrowser.Document == null)
+                return;
+            webBrowser.Document.ExecCommand("FontSize", false, size.Value);
+            RefreshToolbar();
         }
         // 事件
         void DocumentElementEvent1(object sender, HtmlElementEventArgs e)

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors;
 
 namespace AutoSendEmail
 {
-    public class MailBodyFrm : DevExpress.XtraEditors.XtraForm
+    public partial class MailBodyFrm : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;
@@ -39,6 +39,7 @@ namespace AutoSendEmail
         private DevExpress.XtraEditors.SimpleButton btn_AddAttachment;
         private HtmlEditor rtx_MailBody;
         private DevExpress.XtraEditors.LabelControl labelControl;
+        private DevExpress.XtraEditors.SimpleButton btn_closeMailBodyFrm;
         /// <summary>
         /// Public so the owner can read the collected bodies after the dialog closes. It is an
         /// untyped ArrayList, so readers must cast each item themselves.
@@ -54,6 +55,11 @@ namespace AutoSendEmail
         /// </summary>
         private MailContent mc=new MailContent();
         private ArrayList infolist;
+        //构造函数
+        public MailBodyFrm()
+        {
+            InitializeComponent();
+        }
 
         private void MailBodyFrm_FormClosing(object sender, FormClosingEventArgs e)
         {

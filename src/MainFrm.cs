@@ -113,7 +113,12 @@ namespace AutoSendEmail
         private System.Windows.Forms.Timer timer1;
         private BarEditItem barEditItem6;
         private RepositoryItemTextEdit repositoryItemTextEdit2;
-     
+
+        //构造函数
+        public MainFrm()
+        {
+            InitializeComponent();
+        }
         // 事件 点击任务栏图片显示窗体
         void MainFrm_MouseMove(object sender, MouseEventArgs e)
         {
@@ -135,6 +140,51 @@ namespace AutoSendEmail
         {
             // Runs after the window has closed, so the cleanup cannot cancel the close.
             CleanUpOnExit();
+        }
+        // 事件 托盘菜单显示窗体
+        void ShowFrmItem_Click(object sender, EventArgs e)
+        {
+            MainFrm_MouseMove(sender, null);
+        }
+        // 事件 托盘菜单关闭窗体
+        void CloseFrmItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        // 事件 设置
+        void btn_Set_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            settingFrm = new SettingFrm();
+            settingFrm.ShowDialog();
+        }
+        // 事件 发件帐号
+        void btn_Login_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new AccountSetFrm().ShowDialog();
+        }
+        // 事件 注册
+        void btn_Regeist_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new RegeditFrm().ShowDialog();
+        }
+        // 事件 邮件正文
+        void btn_MailBodyNumber_Click(object sender, EventArgs e)
+        {
+            new MailBodyFrm().ShowDialog();
+        }
+        // 事件 提取邮箱
+        void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new OutEmailFrm().ShowDialog();
+        }
+
+        //退出时去掉托盘图标，停止定时器和发送线程
+        void CleanUpOnExit()
+        {
+            notifyIcon1.Visible = false;
+            timer1.Stop();
+            if (sendThread != null && sendThread.IsAlive)
+                sendThread.Abort();
         }
         
     }

@@ -13,7 +13,7 @@ using System.Collections;
 
 namespace AutoSendEmail
 {
-    public class OutEmailFrm : DevExpress.XtraEditors.XtraForm
+    public partial class OutEmailFrm : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Required designer variable.
@@ -38,7 +38,11 @@ namespace AutoSendEmail
         /// </summary>
         private ArrayList emailArrayList;
         private int extractedCount;
-        
+        //构造函数
+        public OutEmailFrm()
+        {
+            InitializeComponent();
+        }
 
         //事件
         void OutEmailcbBtn_Click(object sender, EventArgs e)

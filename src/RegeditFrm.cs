@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 
 namespace AutoSendEmail
 {
-    public class RegeditFrm : DevExpress.XtraEditors.XtraForm
+    public partial class RegeditFrm : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Required designer variable.
@@ -30,6 +30,11 @@ namespace AutoSendEmail
         private LabelControl labelControl5;
         //属性
         public bool isRegedit = false;
+        //构造函数
+        public RegeditFrm()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// 获取注册码
         /// </summary>

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace AutoSendEmail
 {
-    public class SettingFrm : System.Windows.Forms.Form
+    public partial class SettingFrm : System.Windows.Forms.Form
     {
         /// <summary>
         /// These fields have no initializers, so each bool starts false, each string null and each
@@ -80,5 +80,10 @@ namespace AutoSendEmail
         private CheckBox checkBox4;
         private CheckBox checkBox5;
         private Label label16;
+        //构造函数
+        public SettingFrm()
+        {
+            InitializeComponent();
+        }
     }
 }
